@@ -1,3 +1,5 @@
+using System.Linq;
+
 namespace ReferralNetDTO
 {
     public class AddressBook
@@ -56,6 +58,31 @@ namespace ReferralNetDTO
             // Area code, country code and extension are left out, so two numbers that differ only
             // in those parts display the same. An unset number displays as an empty string.
             return Number;
+        }
+    }
+
+    public class PostalAddressType
+    {
+        public string Street { get; set; }
+        public string City { get; set; }
+        public string State { get; set; }
+        public string PostCode { get; set; }
+        public string Country { get; set; }
+
+        public PostalAddressType()
+        {
+            Street = string.Empty;
+            City = string.Empty;
+            State = string.Empty;
+            PostCode = string.Empty;
+            Country = string.Empty;
+        }
+
+        public override string ToString()
+        {
+            // Only the parts that are set are shown, in order, joined by ", ". An unset address
+            // displays as an empty string.
+            return string.Join(", ", new[] { Street, City, State, PostCode, Country }.Where(part => !string.IsNullOrEmpty(part)));
         }
     }
 
